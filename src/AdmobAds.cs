@@ -17,9 +17,8 @@ public class AdmobAds : MonoBehaviour{
 
     void Start(){
 
-        string appid = "YOUR_ADMOB_APP_ID";
         // Initialize before the banner and interstitial requests below.
-        MobileAds.Initialize(appid);
+        MobileAds.Initialize("YOUR_ADMOB_APP_ID");
 
         RequestBanner();
 
@@ -31,8 +30,7 @@ public class AdmobAds : MonoBehaviour{
 
     void RequestBanner(){
 
-        string adunitid = "YOUR_BANNER_AD_UNIT_ID";
-        this.bannerView = new BannerView(adunitid, AdSize.SmartBanner, AdPosition.Bottom);
+        this.bannerView = new BannerView("YOUR_BANNER_AD_UNIT_ID", AdSize.SmartBanner, AdPosition.Bottom);
 
         AdRequest request = new AdRequest.Builder().Build();
         this.bannerView.LoadAd(request);
